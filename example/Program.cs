@@ -1,0 +1,32 @@
+// What an app does with the reader service: dotnet run --project example -- [profile names]
+using System;
+using Android.Runtime;
+using Com.Talvavel.Barcode.Decoderparams;
+using Com.Talvavel.Barcodebase;
+using ReaderServiceStandIn;
+
+// The host's part: the service stand-in starts and hands over its binder, as bindService would.
+var binder = new ReaderService ().Bind ();
+
+var reader = binder.JavaCast<IBarcodeReaderServiceInterface> ();
+Console.WriteLine ($"service {reader.ServiceVersion}, scanner {reader.ScannerVersion} (type {reader.ScannerType}), ready: {reader.DetectReaderReady ()}");
+foreach (var name in args)
+	if (!reader.CreateProfile (name, "", false))
+		Console.WriteLine ($"CreateProfile {name}: refused ({reader.LastError})");
+var profiles = reader.ProfileList;
+Console.WriteLine ("profiles: " + string.Join (", ", profiles));
+
+Report ("WriteEan13", reader.WriteEan13 (new Ean13 ()));
+Report ("ReadEan13", reader.ReadEan13 (new Ean13 ()));
+var profile = profiles [profiles.Count - 1];
+Report ($"WriteQRCode_Profile ({profile})", reader.WriteQRCode_Profile (new QRCode (), profile));
+Report ($"ReadQRCode_Profile_V2 ({profile})", reader.ReadQRCode_Profile_V2 (profile, new QRCode ()));
+Report ("ReadQRCode_Profile_V2 (a profile the service doesn't know)", reader.ReadQRCode_Profile_V2 (new ReaderProfile (), new QRCode ()));
+
+reader.ReaderActive = true;
+Console.WriteLine ($"reader active: {reader.ReaderActive}");
+
+void Report (string call, int code)
+{
+	Console.WriteLine (code == 0 ? $"{call}: 0" : $"{call}: {code} ({reader.LastError})");
+}
