@@ -26,6 +26,11 @@ Report ("ReadQRCode_Profile_V2 (a profile the service doesn't know)", reader.Rea
 reader.ReaderActive = true;
 Console.WriteLine ($"reader active: {reader.ReaderActive}");
 
+// In the service's own process the binder can also be taken as the abstract Stub type.
+var stub = binder.JavaCast<BarcodeReaderServiceInterfaceStub> ();
+stub.CreateProfile ("Through the Stub", "", false);
+Console.WriteLine ($"Stub: service {stub.ServiceVersion}; profiles: {string.Join (", ", reader.ProfileList)}");
+
 void Report (string call, int code)
 {
 	Console.WriteLine (code == 0 ? $"{call}: 0" : $"{call}: {code} ({reader.LastError})");

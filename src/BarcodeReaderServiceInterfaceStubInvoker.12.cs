@@ -51,7 +51,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMRZ_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MRZ_, __args);
 		}
 
-		static IntPtr id_WriteMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
 		/// <summary>
 		/// Global variant: it takes only the Matrix2Of5 settings and no ReaderProfile.
 		/// </summary>
@@ -66,7 +65,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMatrix2Of5_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_, __args);
 		}
 
-		static IntPtr id_WriteMatrix2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Per-profile variant: settings first, then ReaderProfile.
 		/// </summary>
@@ -82,7 +80,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMatrix2Of5_Profile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		static IntPtr id_WriteMatrix2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_;
 		/// <summary>
 		/// V2 order: ReaderProfile first, then Matrix2Of5.
 		/// </summary>
@@ -98,7 +95,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMatrix2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Matrix2Of5_, __args);
 		}
 
-		static IntPtr id_WriteMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
 		/// <summary>
 		/// Global MaxiCode write with a single argument.
 		/// </summary>
@@ -112,7 +108,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMaxiCode_Lcom_talvavel_barcode_decoderparams_MaxiCode_, __args);
 		}
 
-		static IntPtr id_WriteMaxiCode_Profile_Lcom_talvavel_barcode_decoderparams_MaxiCode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Per-profile MaxiCode write: settings first, then ReaderProfile.
 		/// </summary>
@@ -128,7 +123,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMaxiCode_Profile_Lcom_talvavel_barcode_decoderparams_MaxiCode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		static IntPtr id_WriteMaxiCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MaxiCode_;
 		/// <summary>
 		/// V2 order: ReaderProfile first, then MaxiCode.
 		/// </summary>
@@ -144,7 +138,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMaxiCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MaxiCode_, __args);
 		}
 
-		static IntPtr id_WriteMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
 		/// <summary>
 		/// Global MicroPDF417 write with a single argument.
 		/// </summary>
@@ -158,7 +151,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMicroPDF417_Lcom_talvavel_barcode_decoderparams_MicroPDF417_, __args);
 		}
 
-		static IntPtr id_WriteMicroPDF417_Profile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Per-profile MicroPDF417 write: settings first, then ReaderProfile.
 		/// </summary>
@@ -174,7 +166,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMicroPDF417_Profile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		static IntPtr id_WriteMicroPDF417_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_;
 		/// <summary>
 		/// V2 order: ReaderProfile first, then MicroPDF417.
 		/// </summary>
@@ -190,7 +181,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMicroPDF417_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroPDF417_, __args);
 		}
 
-		static IntPtr id_WriteMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_;
 		/// <summary>
 		/// Global MicroQR write with a single argument.
 		/// </summary>
@@ -204,7 +194,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMicroQR_Lcom_talvavel_barcode_decoderparams_MicroQR_, __args);
 		}
 
-		static IntPtr id_WriteMicroQR_Profile_Lcom_talvavel_barcode_decoderparams_MicroQR_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Per-profile MicroQR write: settings first, then ReaderProfile.
 		/// </summary>
@@ -220,7 +209,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMicroQR_Profile_Lcom_talvavel_barcode_decoderparams_MicroQR_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		static IntPtr id_WriteMicroQR_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroQR_;
 		/// <summary>
 		/// V2 order: ReaderProfile first, then MicroQR.
 		/// </summary>
@@ -236,7 +224,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMicroQR_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_MicroQR_, __args);
 		}
 
-		static IntPtr id_WriteMsi_Lcom_talvavel_barcode_decoderparams_Msi_;
 		/// <summary>
 		/// Global Msi write with a single argument.
 		/// </summary>
@@ -250,7 +237,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMsi_Lcom_talvavel_barcode_decoderparams_Msi_, __args);
 		}
 
-		static IntPtr id_WriteMsi_Profile_Lcom_talvavel_barcode_decoderparams_Msi_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 		/// <summary>
 		/// Per-profile Msi write: settings first, then ReaderProfile.
 		/// </summary>
@@ -266,7 +252,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMsi_Profile_Lcom_talvavel_barcode_decoderparams_Msi_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
-		static IntPtr id_WriteMsi_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Msi_;
 		/// <summary>
 		/// V2 order: ReaderProfile first, then Msi.
 		/// </summary>
@@ -282,7 +267,6 @@ namespace Com.Talvavel.Barcodebase {
 			return JNIEnv.CallIntMethod  (Handle, id_WriteMsi_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Msi_, __args);
 		}
 
-		static IntPtr id_WriteNotificationSettings_Lcom_talvavel_barcode_decoderparams_NotificationParams_;
 		/// <summary>
 		/// Notification settings take no ReaderProfile, and this part has no per-profile or V2 form
 		/// of this call.

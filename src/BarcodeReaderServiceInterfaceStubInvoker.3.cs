@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 using Com.Talvavel.Barcodebase;
 namespace Com.Talvavel.Barcodebase {
-    [global::Android.Runtime.Register ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
     internal partial class BarcodeReaderServiceInterfaceStubInvoker : global::Com.Talvavel.Barcodebase.BarcodeReaderServiceInterfaceStub {
         /// <summary>
         /// Register binds this override to the Java method of the same name and signature. The
