@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using Android.Runtime;
 
 namespace Java.Interop {
@@ -115,6 +116,7 @@ namespace Java.Interop {
 		static readonly Dictionary<object, IntPtr> handles = new Dictionary<object, IntPtr> (ReferenceEqualityComparer.Instance);
 		static readonly Dictionary<Type, JavaClass> peerClasses = new Dictionary<Type, JavaClass> ();
 		static readonly List<JavaMethod> methodIds = new List<JavaMethod> ();
+		static readonly Dictionary<(Type, JavaMethod), Delegate> handlers = new Dictionary<(Type, JavaMethod), Delegate> ();
 		static long next = 0x1000;
 
 		public static readonly JavaClass ObjectClass = DefineClass ("java/lang/Object", null)
@@ -228,6 +230,34 @@ namespace Java.Interop {
 				return id != IntPtr.Zero && (int) id <= methodIds.Count ? methodIds [(int) id - 1] : throw new ArgumentException ("JNI DETECTED ERROR IN APPLICATION: jmethodID is invalid");
 		}
 
+		// A managed peer's native method: the handler that the connector names, Handler[:Type,
+		// Assembly], of the Register for this Java method on the type, a base type or an interface.
+		static Delegate Handler (Type type, JavaMethod method)
+		{
+			lock (gate)
+				if (handlers.TryGetValue ((type, method), out var known))
+					return known;
+			var register = type.GetInterfaces ().Prepend (type).SelectMany (Bases)
+				.SelectMany (t => t.GetMethods (BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+				.Select (m => (m.DeclaringType, Register: m.GetCustomAttribute<RegisterAttribute> (false)))
+				.FirstOrDefault (r => r.Register?.Name == method.Name && r.Register.Signature == method.Signature);
+			Delegate handler = null;
+			if (register.Register != null) {
+				var connector = register.Register.Connector.Split (':', 2);
+				var owner = connector.Length > 1 ? Type.GetType (connector [1], true) : register.DeclaringType;
+				handler = (Delegate) owner.GetMethod (connector [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, null);
+			}
+			lock (gate)
+				handlers [(type, method)] = handler;
+			return handler;
+		}
+
+		static IEnumerable<Type> Bases (Type type)
+		{
+			for (; type != null; type = type.BaseType)
+				yield return type;
+		}
+
 		// Runs a method with JNI arguments, checking them as CheckJNI does.
 		internal static object Invoke (object self, JavaMethod method, JValue* parms)
 		{
@@ -249,6 +279,17 @@ namespace Java.Interop {
 						throw new ArgumentException ($"JNI DETECTED ERROR IN APPLICATION: bad argument {args.Count} to {method.Name}{method.Signature}: {ClassOf (arg).Name} is not a {parameter}");
 					args.Add (arg);
 					break;
+				}
+			}
+			var handler = self is Java.Lang.Object ? Handler (self.GetType (), method) : null;
+			if (handler != null) {
+				var jni = new List<object> { JNIEnv.Handle, ToHandle (self) };
+				jni.AddRange (args.Select (a => a is bool || a is int ? a : ToHandle (a)));
+				try {
+					var result = handler.DynamicInvoke (jni.ToArray ());
+					return method.Signature.EndsWith (";") ? FromHandle ((IntPtr) result) : result;
+				} catch (TargetInvocationException e) {
+					ExceptionDispatchInfo.Throw (e.InnerException);
 				}
 			}
 			var body = ClassOf (self).Implementation (method)

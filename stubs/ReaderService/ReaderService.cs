@@ -1,8 +1,9 @@
 // Stand-in for the device's barcode reader service, a plain one: the Java classes of the service
 // interface, its $Stub (an android/os/Binder) and the SDK's decoder parameter classes (plain Java
 // objects), defined in the in-process Java VM, and a service object that keeps profiles, settings
-// per profile, the reader, callback and trigger state. Only what a device reports of itself
-// (versions, scanner type) is fixed.
+// per profile, the reader, callback and trigger state, and hands the barcode held in front of its
+// scanner to the callbacks it took. Only what a device reports of itself (versions, scanner type)
+// is fixed.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -50,8 +51,9 @@ namespace ReaderServiceStandIn {
 
 		readonly List<Profile> profiles = new List<Profile> ();
 		Profile current;
-		bool readerActive, callbacks, trigger;
-		string lastError = "";
+		readonly List<IntPtr> callbacks = new List<IntPtr> ();
+		bool readerActive, callbackState, trigger;
+		string lastError = "", held;
 
 		public ReaderService () : base (ServiceClass)
 		{
@@ -62,6 +64,18 @@ namespace ReaderServiceStandIn {
 		public Android.OS.IBinder Bind ()
 		{
 			return Java.Lang.Object.GetObject<Android.OS.IBinder> (JavaVM.ToHandle (this), JniHandleOwnership.DoNotTransfer);
+		}
+
+		// As the host hands the service an app's com/talvavel/barcodebase/ReaderCallback.
+		public void TakeCallback (IJavaObject callback)
+		{
+			callbacks.Add (callback.Handle);
+		}
+
+		// A label held in front of the scanner; null takes it away.
+		public void HoldBarcode (string text)
+		{
+			held = text;
 		}
 
 		// The settings object that the named profile holds for a settings class, for a host to look at.
@@ -81,6 +95,8 @@ namespace ReaderServiceStandIn {
 			var stub = JavaVM.DefineClass ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", JavaVM.FindClass ("android/os/Binder"), iface)
 				.Method ("asBinder", "()Landroid/os/IBinder;", (self, args) => self);
 			var service = JavaVM.DefineClass ("standin/ReaderService", stub);
+			JavaVM.DefineClass ("com/talvavel/barcodebase/ReaderCallback", null, JavaVM.FindClass ("android/os/IInterface"))
+				.Method ("onDecodeComplete", "(Ljava/lang/String;)V");
 			void Define (string name, string signature, Func<ReaderService, object [], object> body)
 			{
 				iface.Method (name, signature);
@@ -91,9 +107,9 @@ namespace ReaderServiceStandIn {
 			Define ("GetProfileList", "()Ljava/util/List;", (s, a) => new JavaObject (ListClass) { Value = s.profiles.Select (p => (object) p.Object).ToList () });
 			Define ("GetReaderActive", "()Z", (s, a) => s.readerActive);
 			Define ("SetReaderActive", "(Z)V", (s, a) => s.readerActive = (bool) a [0]);
-			Define ("GetReaderCallbackState", "()Z", (s, a) => s.callbacks);
-			Define ("SetReaderCallback", "(Z)V", (s, a) => s.callbacks = (bool) a [0]);
-			Define ("SetSoftwareTriggerBool", "(Z)V", (s, a) => s.trigger = (bool) a [0]);
+			Define ("GetReaderCallbackState", "()Z", (s, a) => s.callbackState);
+			Define ("SetReaderCallback", "(Z)V", (s, a) => s.callbackState = (bool) a [0]);
+			Define ("SetSoftwareTriggerBool", "(Z)V", (s, a) => s.Trigger ((bool) a [0]));
 			Define ("GetScannerType", "()I", (s, a) => 1);
 			Define ("GetScannerVersion", "()Ljava/lang/String;", (s, a) => "stand-in scanner 1.0");
 			Define ("GetServiceVersion", "()Ljava/lang/String;", (s, a) => "1.1.29");
@@ -130,6 +146,22 @@ namespace ReaderServiceStandIn {
 				}
 			}
 			return service;
+		}
+
+		// The trigger pulled while the reader is on and callbacks are on decodes the held barcode
+		// and calls each callback's onDecodeComplete with its text, through JNI.
+		unsafe object Trigger (bool pulled)
+		{
+			trigger = pulled;
+			if (!trigger || !readerActive || !callbackState || held == null)
+				return null;
+			foreach (var callback in callbacks) {
+				var id = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (callback), "onDecodeComplete", "(Ljava/lang/String;)V");
+				JValue* args = stackalloc JValue [1];
+				args [0] = new JValue (JNIEnv.NewString (held));
+				JNIEnv.CallVoidMethod (callback, id, args);
+			}
+			return null;
 		}
 
 		int Fail (int code, string why)
