@@ -105,6 +105,11 @@ namespace Android.Runtime {
 			return JavaVM.ToHandle (obj);
 		}
 
+		public static IntPtr ToLocalJniHandle (IJavaObject value)
+		{
+			return value == null ? IntPtr.Zero : value.Handle;
+		}
+
 		public static IntPtr NewString (string text)
 		{
 			return JavaVM.ToHandle (text);
@@ -177,6 +182,16 @@ namespace Android.Runtime {
 			foreach (var item in list)
 				items.Add (Java.Lang.Object.GetObject<T> (JavaVM.ToHandle (item), JniHandleOwnership.DoNotTransfer));
 			return items;
+		}
+
+		public static IntPtr ToLocalJniHandle (IList<T> items)
+		{
+			if (items == null)
+				return IntPtr.Zero;
+			var list = new List<object> ();
+			foreach (var item in items)
+				list.Add (JavaVM.FromHandle (item == null ? IntPtr.Zero : item.Handle));
+			return JavaVM.ToHandle (new JavaObject (JavaVM.FindClass ("java/util/ArrayList")) { Value = list });
 		}
 	}
 
