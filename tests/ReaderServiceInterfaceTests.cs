@@ -74,8 +74,11 @@ public class ReaderServiceInterfaceTests {
 	}
 
 	[Fact]
-	public void AMethodTheJavaClassLacksFails ()
+	public void WhatTheJavaSideLacksFails ()
 	{
+		var qr = new QRCode ();
+		Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<IBarcodeReaderServiceInterface> (qr.Handle, JniHandleOwnership.DoNotTransfer));
+
 		var type = JNIEnv.FindClass (Iface);
 		Assert.Throws<Java.Lang.NoSuchMethodError> (() => JNIEnv.GetMethodID (type, "ReadDotCode_Profile", "(Lcom/talvavel/barcode/decoderparams/DotCode;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I"));
 		Assert.Throws<Java.Lang.NoSuchMethodError> (() => JNIEnv.GetMethodID (type, "ReadEan13", "(Lcom/talvavel/barcode/decoderparams/Ean8;)I"));

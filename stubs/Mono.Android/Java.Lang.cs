@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using Android.Runtime;
 using Java.Interop;
 
@@ -70,7 +71,12 @@ namespace Java.Lang {
 				type = type.Assembly.GetType (type.GetCustomAttribute<RegisterAttribute> (false).Connector, true);
 			else if (type.IsAbstract)
 				type = type.Assembly.GetType (type.FullName + "Invoker", true);
-			return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
+			try {
+				return (T) Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object [] { handle, transfer }, null);
+			} catch (TargetInvocationException e) {
+				ExceptionDispatchInfo.Throw (e.InnerException);
+				throw;
+			}
 		}
 
 		public override unsafe string ToString ()
