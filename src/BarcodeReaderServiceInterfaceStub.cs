@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Talvavel.Barcodebase {
 [Android.Runtime.RegisterAttribute ("com/talvavel/barcodebase/IBarcodeReaderServiceInterface$Stub", DoNotGenerateAcw=true)]
 	public abstract partial class BarcodeReaderServiceInterfaceStub : Android.OS.Binder, IBarcodeReaderServiceInterface {
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface.Stub']/method[@name='getServiceVersion' and count(parameter)=0]"
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.talvavel.barcodebase']/interface[@name='IBarcodeReaderServiceInterface.Stub']/method[@name='GetServiceVersion' and count(parameter)=0]"
 	public abstract		string ServiceVersion {
 		// Binds the getter to the Java method with JNI signature "()Ljava/lang/String;" (no
 		// arguments, returns a String); the handler named here must exist or the native call
