@@ -28,8 +28,7 @@ namespace Com.Talvavel.Barcodebase {
 			__args [0] = new JValue (p0);
 			// The return value is the service's status code and is passed back unchanged. Any
 			// meaning given to particular codes belongs to the service, not to this wrapper.
-			int __ret = JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteFrenchPharmacode_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod  (Handle, id_WriteFrenchPharmacode_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_, __args);
 		}
 
 		/// <summary>
@@ -48,8 +47,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			int __ret = JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteFrenchPharmacode_Profile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod  (Handle, id_WriteFrenchPharmacode_Profile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
 		/// <summary>
@@ -69,8 +67,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			int __ret = JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteFrenchPharmacode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod  (Handle, id_WriteFrenchPharmacode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_FrenchPharmacode_, __args);
 		}
 
 		/// <summary>
@@ -84,8 +81,7 @@ namespace Com.Talvavel.Barcodebase {
 				id_WriteGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_ = JNIEnv.GetMethodID(class_ref, "WriteGS1128", "(Lcom/talvavel/barcode/decoderparams/GS1128;)I");
 			JValue* __args = stackalloc JValue[1];
 			__args[0] = new JValue(p0);
-			int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_WriteGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod(Handle, id_WriteGS1128_Lcom_talvavel_barcode_decoderparams_GS1128_, __args);
 		}
 
 		/// <summary>
@@ -99,8 +95,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue[2];
 			__args[0] = new JValue(p0);
 			__args[1] = new JValue(p1);
-			int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_WriteGS1128_Profile_Lcom_talvavel_barcode_decoderparams_GS1128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod(Handle, id_WriteGS1128_Profile_Lcom_talvavel_barcode_decoderparams_GS1128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
 		/// <summary>
@@ -115,8 +110,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue[2];
 			__args[0] = new JValue(p0);
 			__args[1] = new JValue(p1);
-			int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_WriteGS1128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1128_, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod(Handle, id_WriteGS1128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1128_, __args);
 		}
 
 		/// <summary>
@@ -130,8 +124,7 @@ namespace Com.Talvavel.Barcodebase {
 				id_WriteGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_ = JNIEnv.GetMethodID(class_ref, "WriteGS1DataBar14", "(Lcom/talvavel/barcode/decoderparams/GS1DataBar14;)I");
 			JValue* __args = stackalloc JValue[1];
 			__args[0] = new JValue(p0);
-			int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_WriteGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod(Handle, id_WriteGS1DataBar14_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_, __args);
 		}
 
 		/// <summary>
@@ -145,8 +138,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue[2];
 			__args[0] = new JValue(p0);
 			__args[1] = new JValue(p1);
-			int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_WriteGS1DataBar14_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod(Handle, id_WriteGS1DataBar14_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
 		/// <summary>
@@ -160,8 +152,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue[2];
 			__args[0] = new JValue(p0);
 			__args[1] = new JValue(p1);
-			int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_WriteGS1DataBar14_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod(Handle, id_WriteGS1DataBar14_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBar14_, __args);
 		}
 
 		/// <summary>
@@ -174,8 +165,7 @@ namespace Com.Talvavel.Barcodebase {
 				id_WriteGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_ = JNIEnv.GetMethodID(class_ref, "WriteGS1DataBarExpanded", "(Lcom/talvavel/barcode/decoderparams/GS1DataBarExpanded;)I");
 			JValue* __args = stackalloc JValue[1];
 			__args[0] = new JValue(p0);
-			int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_WriteGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod(Handle, id_WriteGS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_, __args);
 		}
 
 		/// <summary>
@@ -189,8 +179,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue[2];
 			__args[0] = new JValue(p0);
 			__args[1] = new JValue(p1);
-			int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_WriteGS1DataBarExpanded_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod(Handle, id_WriteGS1DataBarExpanded_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
 		/// <summary>
@@ -204,8 +193,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue[2];
 			__args[0] = new JValue(p0);
 			__args[1] = new JValue(p1);
-			int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_WriteGS1DataBarExpanded_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod(Handle, id_WriteGS1DataBarExpanded_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarExpanded_, __args);
 		}
 
 		/// <summary>
@@ -218,8 +206,7 @@ namespace Com.Talvavel.Barcodebase {
 				id_WriteGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_ = JNIEnv.GetMethodID(class_ref, "WriteGS1DataBarLimited", "(Lcom/talvavel/barcode/decoderparams/GS1DataBarLimited;)I");
 			JValue* __args = stackalloc JValue[1];
 			__args[0] = new JValue(p0);
-			int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_WriteGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod(Handle, id_WriteGS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_, __args);
 		}
 
 		/// <summary>
@@ -233,8 +220,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue[2];
 			__args[0] = new JValue(p0);
 			__args[1] = new JValue(p1);
-			int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_WriteGS1DataBarLimited_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod(Handle, id_WriteGS1DataBarLimited_Profile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
 		/// <summary>
@@ -248,8 +234,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue[2];
 			__args[0] = new JValue(p0);
 			__args[1] = new JValue(p1);
-			int __ret = JNIEnv.CallIntMethod(((global::Java.Lang.Object)this).Handle, id_WriteGS1DataBarLimited_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod(Handle, id_WriteGS1DataBarLimited_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_GS1DataBarLimited_, __args);
 		}
 
 		/// <summary>
@@ -263,8 +248,7 @@ namespace Com.Talvavel.Barcodebase {
 				id_WriteHanxin_Lcom_talvavel_barcode_decoderparams_Hanxin_ = JNIEnv.GetMethodID (class_ref, "WriteHanxin", "(Lcom/talvavel/barcode/decoderparams/Hanxin;)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			int __ret = JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteHanxin_Lcom_talvavel_barcode_decoderparams_Hanxin_, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod  (Handle, id_WriteHanxin_Lcom_talvavel_barcode_decoderparams_Hanxin_, __args);
 		}
 
 		/// <summary>
@@ -278,8 +262,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			int __ret = JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteHanxin_Profile_Lcom_talvavel_barcode_decoderparams_Hanxin_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod  (Handle, id_WriteHanxin_Profile_Lcom_talvavel_barcode_decoderparams_Hanxin_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
 		/// <summary>
@@ -293,8 +276,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			int __ret = JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteHanxin_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Hanxin_, __args);
-			return __ret;
+			return JNIEnv.CallIntMethod  (Handle, id_WriteHanxin_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Hanxin_, __args);
 		}
 
 	}

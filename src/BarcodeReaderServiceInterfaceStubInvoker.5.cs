@@ -26,7 +26,7 @@ namespace Com.Talvavel.Barcodebase {
 			__args [1] = new JValue (p1);
 			// The call goes through the object's handle, so a Java subclass that overrides this
 			// method runs its own version. The int result is passed back from Java unchanged.
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_ReadOutputSettings_Profile_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_ReadOutputSettings_Profile_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
 		/// <summary>
@@ -47,7 +47,7 @@ namespace Com.Talvavel.Barcodebase {
 			// slot 1.
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_ReadOutputSettings_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_ReadOutputSettings_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_ReaderOutputConfiguration_, __args);
 		}
 
 		/// <summary>
@@ -64,7 +64,7 @@ namespace Com.Talvavel.Barcodebase {
 			// parameter. Its size must track the signature.
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_ReadPDF417_Lcom_talvavel_barcode_decoderparams_PDF417_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_ReadPDF417_Lcom_talvavel_barcode_decoderparams_PDF417_, __args);
 		}
 
 		/// <summary>
@@ -79,7 +79,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_ReadPDF417_Profile_Lcom_talvavel_barcode_decoderparams_PDF417_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_ReadPDF417_Profile_Lcom_talvavel_barcode_decoderparams_PDF417_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
 		/// <summary>
@@ -95,7 +95,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_ReadPDF417_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_PDF417_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_ReadPDF417_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_PDF417_, __args);
 		}
 
 		/// <summary>
@@ -108,7 +108,7 @@ namespace Com.Talvavel.Barcodebase {
 				id_ReadPlessey_Lcom_talvavel_barcode_decoderparams_Plessey_ = JNIEnv.GetMethodID (class_ref, "ReadPlessey", "(Lcom/talvavel/barcode/decoderparams/Plessey;)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_ReadPlessey_Lcom_talvavel_barcode_decoderparams_Plessey_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_ReadPlessey_Lcom_talvavel_barcode_decoderparams_Plessey_, __args);
 		}
 
 		/// <summary>
@@ -122,7 +122,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_ReadPlessey_Profile_Lcom_talvavel_barcode_decoderparams_Plessey_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_ReadPlessey_Profile_Lcom_talvavel_barcode_decoderparams_Plessey_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
 		/// <summary>
@@ -136,7 +136,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_ReadPlessey_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Plessey_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_ReadPlessey_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Plessey_, __args);
 		}
 
 		/// <summary>
@@ -149,7 +149,7 @@ namespace Com.Talvavel.Barcodebase {
 				id_ReadQRCode_Lcom_talvavel_barcode_decoderparams_QRCode_ = JNIEnv.GetMethodID (class_ref, "ReadQRCode", "(Lcom/talvavel/barcode/decoderparams/QRCode;)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_ReadQRCode_Lcom_talvavel_barcode_decoderparams_QRCode_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_ReadQRCode_Lcom_talvavel_barcode_decoderparams_QRCode_, __args);
 		}
 
 		/// <summary>
@@ -163,7 +163,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_ReadQRCode_Profile_Lcom_talvavel_barcode_decoderparams_QRCode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_ReadQRCode_Profile_Lcom_talvavel_barcode_decoderparams_QRCode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
 		/// <summary>
@@ -177,7 +177,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_ReadQRCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_QRCode_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_ReadQRCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_QRCode_, __args);
 		}
 
 		/// <summary>
@@ -190,7 +190,7 @@ namespace Com.Talvavel.Barcodebase {
 				id_ReadTelepen_Lcom_talvavel_barcode_decoderparams_Telepen_ = JNIEnv.GetMethodID (class_ref, "ReadTelepen", "(Lcom/talvavel/barcode/decoderparams/Telepen;)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_ReadTelepen_Lcom_talvavel_barcode_decoderparams_Telepen_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_ReadTelepen_Lcom_talvavel_barcode_decoderparams_Telepen_, __args);
 		}
 
 		/// <summary>
@@ -204,7 +204,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_ReadTelepen_Profile_Lcom_talvavel_barcode_decoderparams_Telepen_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_ReadTelepen_Profile_Lcom_talvavel_barcode_decoderparams_Telepen_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
 		/// <summary>
@@ -218,7 +218,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_ReadTelepen_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Telepen_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_ReadTelepen_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Telepen_, __args);
 		}
 
 		/// <summary>
@@ -231,7 +231,7 @@ namespace Com.Talvavel.Barcodebase {
 				id_ReadTriopticCode39_Lcom_talvavel_barcode_decoderparams_TriopticCode39_ = JNIEnv.GetMethodID (class_ref, "ReadTriopticCode39", "(Lcom/talvavel/barcode/decoderparams/TriopticCode39;)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_ReadTriopticCode39_Lcom_talvavel_barcode_decoderparams_TriopticCode39_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_ReadTriopticCode39_Lcom_talvavel_barcode_decoderparams_TriopticCode39_, __args);
 		}
 
 		/// <summary>
@@ -246,7 +246,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_ReadTriopticCode39_Profile_Lcom_talvavel_barcode_decoderparams_TriopticCode39_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_ReadTriopticCode39_Profile_Lcom_talvavel_barcode_decoderparams_TriopticCode39_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
 		/// <summary>
@@ -260,7 +260,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_ReadTriopticCode39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_TriopticCode39_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_ReadTriopticCode39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_TriopticCode39_, __args);
 		}
 
 		/// <summary>
@@ -273,7 +273,7 @@ namespace Com.Talvavel.Barcodebase {
 				id_ReadUKPostal_Lcom_talvavel_barcode_decoderparams_UKPostal_ = JNIEnv.GetMethodID (class_ref, "ReadUKPostal", "(Lcom/talvavel/barcode/decoderparams/UKPostal;)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_ReadUKPostal_Lcom_talvavel_barcode_decoderparams_UKPostal_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_ReadUKPostal_Lcom_talvavel_barcode_decoderparams_UKPostal_, __args);
 		}
 
 		/// <summary>
@@ -289,7 +289,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_ReadUKPostal_Profile_Lcom_talvavel_barcode_decoderparams_UKPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_ReadUKPostal_Profile_Lcom_talvavel_barcode_decoderparams_UKPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
 	}

@@ -30,11 +30,10 @@ namespace Com.Talvavel.Barcodebase {
 			// that is handled is up to the service.
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			// Calls the Java method on the peer object behind this wrapper. The cast to
-			// Java.Lang.Object selects the JNI handle of this instance. The int returned is the
-			// service's result code, passed through unchanged. A Java exception thrown by the
-			// service surfaces here instead of a code.
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteChinese2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_, __args);
+			// Calls the Java method on the peer object behind this wrapper, through the JNI handle
+			// of this instance. The int returned is the service's result code, passed through
+			// unchanged. A Java exception thrown by the service surfaces here instead of a code.
+			return JNIEnv.CallIntMethod  (Handle, id_WriteChinese2Of5_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Chinese2Of5_, __args);
 		}
 
 		/// <summary>
@@ -48,7 +47,7 @@ namespace Com.Talvavel.Barcodebase {
 			// One slot, matching the single parameter in the signature.
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteCip39_Lcom_talvavel_barcode_decoderparams_Cip39_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_WriteCip39_Lcom_talvavel_barcode_decoderparams_Cip39_, __args);
 		}
 
 		/// <summary>
@@ -65,7 +64,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteCip39_Profile_Lcom_talvavel_barcode_decoderparams_Cip39_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_WriteCip39_Profile_Lcom_talvavel_barcode_decoderparams_Cip39_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
 		/// <summary>
@@ -81,7 +80,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteCip39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Cip39_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_WriteCip39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Cip39_, __args);
 		}
 
 		/// <summary>
@@ -96,7 +95,7 @@ namespace Com.Talvavel.Barcodebase {
 				id_WriteCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_ = JNIEnv.GetMethodID (class_ref, "WriteCodabar", "(Lcom/talvavel/barcode/decoderparams/Codabar;)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_WriteCodabar_Lcom_talvavel_barcode_decoderparams_Codabar_, __args);
 		}
 
 		/// <summary>
@@ -112,7 +111,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteCodabar_Profile_Lcom_talvavel_barcode_decoderparams_Codabar_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_WriteCodabar_Profile_Lcom_talvavel_barcode_decoderparams_Codabar_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
 		/// <summary>
@@ -128,7 +127,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteCodabar_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Codabar_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_WriteCodabar_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Codabar_, __args);
 		}
 
 		/// <summary>
@@ -141,7 +140,7 @@ namespace Com.Talvavel.Barcodebase {
 				id_WriteCode11_Lcom_talvavel_barcode_decoderparams_Code11_ = JNIEnv.GetMethodID (class_ref, "WriteCode11", "(Lcom/talvavel/barcode/decoderparams/Code11;)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteCode11_Lcom_talvavel_barcode_decoderparams_Code11_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_WriteCode11_Lcom_talvavel_barcode_decoderparams_Code11_, __args);
 		}
 
 		/// <summary>
@@ -157,7 +156,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteCode11_Profile_Lcom_talvavel_barcode_decoderparams_Code11_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_WriteCode11_Profile_Lcom_talvavel_barcode_decoderparams_Code11_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
 		/// <summary>
@@ -172,7 +171,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteCode11_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code11_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_WriteCode11_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code11_, __args);
 		}
 
 		/// <summary>
@@ -187,7 +186,7 @@ namespace Com.Talvavel.Barcodebase {
 				id_WriteCode128_Lcom_talvavel_barcode_decoderparams_Code128_ = JNIEnv.GetMethodID (class_ref, "WriteCode128", "(Lcom/talvavel/barcode/decoderparams/Code128;)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteCode128_Lcom_talvavel_barcode_decoderparams_Code128_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_WriteCode128_Lcom_talvavel_barcode_decoderparams_Code128_, __args);
 		}
 
 		/// <summary>
@@ -202,7 +201,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteCode128_Profile_Lcom_talvavel_barcode_decoderparams_Code128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_WriteCode128_Profile_Lcom_talvavel_barcode_decoderparams_Code128_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
 		/// <summary>
@@ -217,7 +216,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteCode128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code128_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_WriteCode128_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code128_, __args);
 		}
 
 		/// <summary>
@@ -230,7 +229,7 @@ namespace Com.Talvavel.Barcodebase {
 				id_WriteCode39_Lcom_talvavel_barcode_decoderparams_Code39_ = JNIEnv.GetMethodID (class_ref, "WriteCode39", "(Lcom/talvavel/barcode/decoderparams/Code39;)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteCode39_Lcom_talvavel_barcode_decoderparams_Code39_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_WriteCode39_Lcom_talvavel_barcode_decoderparams_Code39_, __args);
 		}
 
 		/// <summary>
@@ -245,7 +244,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteCode39_Profile_Lcom_talvavel_barcode_decoderparams_Code39_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_WriteCode39_Profile_Lcom_talvavel_barcode_decoderparams_Code39_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
 		/// <summary>
@@ -260,7 +259,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteCode39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code39_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_WriteCode39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code39_, __args);
 		}
 
 		/// <summary>
@@ -273,7 +272,7 @@ namespace Com.Talvavel.Barcodebase {
 				id_WriteCode93_Lcom_talvavel_barcode_decoderparams_Code93_ = JNIEnv.GetMethodID (class_ref, "WriteCode93", "(Lcom/talvavel/barcode/decoderparams/Code93;)I");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteCode93_Lcom_talvavel_barcode_decoderparams_Code93_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_WriteCode93_Lcom_talvavel_barcode_decoderparams_Code93_, __args);
 		}
 
 		/// <summary>
@@ -288,7 +287,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteCode93_Profile_Lcom_talvavel_barcode_decoderparams_Code93_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_WriteCode93_Profile_Lcom_talvavel_barcode_decoderparams_Code93_Lcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
 		}
 
 		/// <summary>
@@ -303,7 +302,7 @@ namespace Com.Talvavel.Barcodebase {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteCode93_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code93_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_WriteCode93_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Code93_, __args);
 		}
 
 		/// <summary>
@@ -319,7 +318,7 @@ namespace Com.Talvavel.Barcodebase {
 			__args [0] = new JValue (p0);
 			// Returns the service's int result code unchanged, with no interpretation on this
 			// side.
-			return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_WriteComposite_Lcom_talvavel_barcode_decoderparams_Composite_, __args);
+			return JNIEnv.CallIntMethod  (Handle, id_WriteComposite_Lcom_talvavel_barcode_decoderparams_Composite_, __args);
 		}
 
 	}
