@@ -1,7 +1,5 @@
 using System;
-using System.Runtime.CompilerServices;
 using Android.Runtime;
-using JNI = global::Android.Runtime.JNINativeWrapper;
 
 
 namespace Com.Talvavel.Barcodebase {

@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Com.Talvavel.Barcodebase;
 namespace Com.Talvavel.Barcodebase {
     internal partial class BarcodeReaderServiceInterfaceStubInvoker : global::Com.Talvavel.Barcodebase.BarcodeReaderServiceInterfaceStub {
         /// <summary>

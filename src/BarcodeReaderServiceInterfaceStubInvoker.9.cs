@@ -1,6 +1,4 @@
 using System;
-using System.Text;
-using Android.OS;
 using Android.Runtime;
 
 namespace Com.Talvavel.Barcodebase
